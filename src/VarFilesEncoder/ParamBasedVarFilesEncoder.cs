@@ -5,20 +5,15 @@ namespace VarFilesEncoder
     /// <typeparamref name="TBytePosition"/>, each in the number of bytes that the
     /// member of <typeparamref name="TByteSize"/> of the same name gives.
     /// </summary>
-    /// <typeparam name="TBytePosition">The byte positions of the parameters.</typeparam>
-    /// <typeparam name="TByteSize">The byte sizes of the parameters.</typeparam>
     public class ParamBasedVarFilesEncoder<TBytePosition, TByteSize>
         where TBytePosition : struct, Enum
         where TByteSize : struct, Enum
     {
         /// <summary>
-        /// Encodes the given values, by parameter name, least significant byte first.
-        /// The bytes that no value sets are 0.
+        /// Encodes the given values, by parameter name, least significant byte first,
+        /// into bytes as long as the furthest parameter reaches; the bytes no value sets are 0.
+        /// A negative value or one too large for its size throws ArgumentOutOfRangeException.
         /// </summary>
-        /// <param name="values">The values of the parameters, by parameter name.</param>
-        /// <returns>The bytes of the file, as long as the furthest parameter reaches.</returns>
-        /// <exception cref="ArgumentOutOfRangeException">A value is negative or doesn't fit in its size.</exception>
-        /// <exception cref="ArgumentException">A name is no parameter's.</exception>
         public byte[] Encode(IDictionary<string, int> values)
         {
             var bytes = new byte[Enum.GetNames<TBytePosition>().Max(name => Position(name) + Size(name))];
